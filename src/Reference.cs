@@ -2,6 +2,231 @@ namespace BELBEDOR.AutoUpdate.BELBEDORServerInterface {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BELBEDORServerInterface.IosServiceSoap")]
+    public interface IosServiceSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserLogin", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.UserLoginResponse UserLogin(BELBEDOR.AutoUpdate.BELBEDORServerInterface.UserLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserRegister", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.UserRegisterResponse UserRegister(BELBEDOR.AutoUpdate.BELBEDORServerInterface.UserRegisterRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUser", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.GetUserResponse GetUser(BELBEDOR.AutoUpdate.BELBEDORServerInterface.GetUserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetPhysicalReport", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetPhysicalReport(int UserId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SendFeedback", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool SendFeedback(int userId, string feedback);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOSUpload", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string IOSUpload(string iosDataXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveFood", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool SaveFood(string foodXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFood", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetFood(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SelectFood", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string SelectFood(string foodName, int top);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveSleep", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool SaveSleep(string sleepXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/TimeCalorie", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string TimeCalorie(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDayFoodCalorie", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        int[] GetDayFoodCalorie(int userId, System.DateTime start, System.DateTime end);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveMood", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string SaveMood(int userId, int mood, string content);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSleep", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetSleep(int userId, System.DateTime start, System.DateTime end);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SelectSports", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string SelectSports(string SportsName, int top);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetImg", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void GetImg(ref int[] img_no, ref byte[][] img_byte, ref byte[][] highlight, ref string[] explain);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveSports", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string SaveSports(string sportXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSleepCondition", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string[] GetSleepCondition(int userId, System.DateTime start, System.DateTime end);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSports", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetSports(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetBraceletSports", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetBraceletSports(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetMood", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetMood(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetLifeStyle", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetLifeStyle();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSportFrequency", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetSportFrequency();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetNewAppVersion", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetNewAppVersion();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetProblems", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool GetProblems(string ProDesStr, int ProType);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/PcVersionEdit", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string PcVersionEdit(int EditType, string VersionNum, string VersionDescribe);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ActivityCreate", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ActivityCreate(string Actityxml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ActivityList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ActivityList(int ActivityType, int userId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ActivityApply", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ActivityApply(int UserId, int activityId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ActivityRank", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ActivityRank(int RankType, int UserId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ChallengeList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ChallengeList(int UserId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ChallengeApply", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ChallengeApply(int UserId, int ChallengeId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/PhotoUpload", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.PhotoUploadResponse PhotoUpload(BELBEDOR.AutoUpdate.BELBEDORServerInterface.PhotoUploadRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserEdit", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string UserEdit(string userXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/FriendGroup", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string FriendGroup(int UserId, int Type);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/FriendsList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string FriendsList(int UserId, int Type, int groupId);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/JobStyle", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string JobStyle();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserLove", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string UserLove(int UserId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserLoveSave", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool UserLoveSave(string LoveXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UserLoveMenu", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool UserLoveMenu(string LoveXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetLifeStyleLanguage", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetLifeStyleLanguage(int language);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetSportFrequencyLanguage", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetSportFrequencyLanguage(int language);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SportsLibrary", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string SportsLibrary();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SaveFoodImg", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        bool SaveFoodImg(string foodXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFoodImg", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetFoodImg(int userId, System.DateTime time);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EditPwd", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string EditPwd(string userXml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/CheckReg", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string CheckReg(int type, string str);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ForgetPwd", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string ForgetPwd(string loginName, string IP);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MobileCertCode", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        int MobileCertCode(string phone, string pwd, string code);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MobileRegUser", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.MobileRegUserResponse MobileRegUser(BELBEDOR.AutoUpdate.BELBEDORServerInterface.MobileRegUserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MobileUserLogin", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.MobileUserLoginResponse MobileUserLogin(BELBEDOR.AutoUpdate.BELBEDORServerInterface.MobileUserLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/PcDownLoadSum", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string PcDownLoadSum(string MacPc);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetDateSports", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string GetDateSports(int userId, System.DateTime Starttime, System.DateTime StartEnd);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetJdUser", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BELBEDOR.AutoUpdate.BELBEDORServerInterface.GetJdUserResponse GetJdUser(BELBEDOR.AutoUpdate.BELBEDORServerInterface.GetJdUserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DownLoadSum", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        string DownLoadSum(string MacPc, int Type);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="UserLogin", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
