@@ -1,6 +1,7 @@
 // A stand-in for BELBEDOR's IosService server, for running and testing the client on this machine.
 // It keeps no data: each operation answers from what it received.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
@@ -27,10 +28,10 @@ namespace BELBEDOR.AutoUpdate.Stubs {
         // The operation's name and the values it received: a date as yyyy-MM-dd, an image as its byte count.
         static string Said(string operation, params object[] values) {
             return operation + "(" + string.Join(", ", values.Select(v =>
-                v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd") : v is byte[] ? (object)((byte[])v).Length : v)) + ")";
+                v is DateTime date ? date.ToString("yyyy-MM-dd") : v is byte[] image ? image.Length : v)) + ")";
         }
 
-        static System.Collections.Generic.IEnumerable<DateTime> Days(DateTime start, DateTime end) {
+        static IEnumerable<DateTime> Days(DateTime start, DateTime end) {
             return Enumerable.Range(0, (end.Date - start.Date).Days + 1).Select(i => start.Date.AddDays(i));
         }
 
